@@ -817,5 +817,221 @@ namespace RenleTra {
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        
+        /// <summary>
+        /// BeforeDocumentSave
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_BeforeDocumentSaveEventHandler BeforeDocumentSave;
+        
+        /// <summary>
+        /// DocumentOpened
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_DocumentOpenedEventHandler DocumentOpened;
+        
+        /// <summary>
+        /// LoadLibraryReady
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_LoadLibraryReadyEventHandler LoadLibraryReady;
+        
+        /// <summary>
+        /// NotifyCtrlReady
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_NotifyCtrlReadyEventHandler NotifyCtrlReady;
+        
+        /// <summary>
+        /// BeforeLibraryDropShape
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_BeforeLibraryDropShapeEventHandler BeforeLibraryDropShape;
+        
+        /// <summary>
+        /// LibraryFolderChanged
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_LibraryFolderChangedEventHandler LibraryFolderChanged;
+        
+        /// <summary>
+        /// ZoomChanged
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_ZoomChangedEventHandler ZoomChanged;
+        
+        /// <summary>
+        /// PageSizeChanged
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_PageSizeChangedEventHandler PageSizeChanged;
+        
+        /// <summary>
+        /// TextChanged
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_TextChangedEventHandler TextChanged;
+        
+        /// <summary>
+        /// ActiveObjModified
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_ActiveObjModifiedEventHandler ActiveObjModified;
+        
+        /// <summary>
+        /// ShapeDeleted
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_ShapeDeletedEventHandler ShapeDeleted;
+        
+        /// <summary>
+        /// ShapeExitedTextEdit
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_ShapeExitedTextEditEventHandler ShapeExitedTextEdit;
+        
+        /// <summary>
+        /// ShapeAdded
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_ShapeAddedEventHandler ShapeAdded;
+        
+        /// <summary>
+        /// SelectionChanged
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_SelectionChangedEventHandler SelectionChanged;
+        
+        /// <summary>
+        /// BeforePageDelete
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_BeforePageDeleteEventHandler BeforePageDelete;
+        
+        /// <summary>
+        /// PageChanged
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_PageChangedEventHandler PageChanged;
+        
+        /// <summary>
+        /// PageAdded
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_PageAddedEventHandler PageAdded;
+        
+        /// <summary>
+        /// MouseDBClick
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_MouseDBClickEventHandler MouseDBClick;
+        
+        /// <summary>
+        /// MouseRButtonUp
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_MouseRButtonUpEventHandler MouseRButtonUp;
+        
+        /// <summary>
+        /// MouseRButtonDown
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_MouseRButtonDownEventHandler MouseRButtonDown;
+        
+        /// <summary>
+        /// MouseLButtonUp
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_MouseLButtonUpEventHandler MouseLButtonUp;
+        
+        /// <summary>
+        /// MouseLButtonDown
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_MouseLButtonDownEventHandler MouseLButtonDown;
+        
+        /// <summary>
+        /// KeyUp
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_KeyUpEventHandler KeyUp;
+        
+        /// <summary>
+        /// KeyDown
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_KeyDownEventHandler KeyDown;
+        
+        /// <summary>
+        /// ConnectionDeleted
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_ConnectionDeletedEventHandler ConnectionDeleted;
+        
+        /// <summary>
+        /// BeforeShapeTextEdit
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_BeforeShapeTextEditEventHandler BeforeShapeTextEdit;
+        
+        /// <summary>
+        /// BeforeShapeDelete
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_BeforeShapeDeleteEventHandler BeforeShapeDelete;
+        
+        /// <summary>
+        /// BeforeSelectionDelete
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_BeforeSelectionDeleteEventHandler BeforeSelectionDelete;
+        
+        /// <summary>
+        /// BeforeQuit
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_BeforeQuitEventHandler BeforeQuit;
+        
+        /// <summary>
+        /// OnPrintPreviewExit
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_OnPrintPreviewExitEventHandler OnPrintPreviewExit;
+        
+        /// <summary>
+        /// BeforeDocumentPrint
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_BeforeDocumentPrintEventHandler BeforeDocumentPrint;
+        
+        /// <summary>
+        /// DocumentCloseCanceled
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_DocumentCloseCanceledEventHandler DocumentCloseCanceled;
+        
+        /// <summary>
+        /// DocumentSavedAs
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_DocumentSavedAsEventHandler DocumentSavedAs;
+        
+        /// <summary>
+        /// DocumentSaved
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_DocumentSavedEventHandler DocumentSaved;
+        
+        /// <summary>
+        /// DocumentClosed
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_DocumentClosedEventHandler DocumentClosed;
+        
+        /// <summary>
+        /// BeforeDocumentSaveAs
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DEDBoardEvents_BeforeDocumentSaveAsEventHandler BeforeDocumentSaveAs;
     }
 }
