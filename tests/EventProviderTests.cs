@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using RenleTra;
 using Stubs;
 using Xunit;
@@ -70,5 +71,24 @@ public class EventProviderTests
         control.Raise(sink => sink.ShapeAdded(1));
 
         Assert.Equal(0, calls);
+    }
+
+    [Fact]
+    public void AProviderCollectedUndisposedEndsItsConnections()
+    {
+        int calls = 0;
+        SubscribeAndDrop(() => calls++);
+
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+        control.Raise(sink => sink.PageAdded(1));
+
+        Assert.Equal(0, calls);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void SubscribeAndDrop(Action handler)
+    {
+        control.CreateEventProvider().PageAdded += pageIndex => handler();
     }
 }

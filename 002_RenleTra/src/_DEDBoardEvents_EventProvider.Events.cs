@@ -48,12 +48,18 @@ namespace RenleTra
         event _DEDBoardEvents_BeforeDocumentSaveAsEventHandler _DEDBoardEvents_Event.BeforeDocumentSaveAs { add { add_BeforeDocumentSaveAs(value); } remove { remove_BeforeDocumentSaveAs(value); } }
 
         /// <summary>
+        /// The finalizer: a provider collected undisposed ends its connections as Dispose does.
+        /// </summary>
+        ~_DEDBoardEvents_EventProvider()
+        {
+            ReleaseConnections();
+        }
+
+        /// <summary>
         /// Ends every connection still held and releases the connection point, under the same lock
         /// as add and remove. Being finalizer work, it lets no exception out.
         /// </summary>
-#pragma warning disable 465
-        public void Finalize()
-#pragma warning restore 465
+        private void ReleaseConnections()
         {
             Monitor.Enter(this);
             try

@@ -2426,7 +2426,7 @@ namespace RenleTra {
 
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseConnections();
             // SuppressFinalize tells the runtime not to run the finalizer for this object again
             // when it is collected.
             GC.SuppressFinalize(this);
