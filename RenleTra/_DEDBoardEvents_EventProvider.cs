@@ -49,7 +49,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_BeforeDocumentSave(_DEDBoardEvents_BeforeDocumentSaveEventHandler NewDelegage)
+        public void add_BeforeDocumentSave(_DEDBoardEvents_BeforeDocumentSaveEventHandler NewDelegate)
         {
             // Locks on this instance so that Init, Advise and the list update from one thread
             // cannot interleave with an add or remove from another. Any other code that locks the
@@ -75,7 +75,7 @@ namespace RenleTra {
                 EventSinkHelper.m_dwCookie = nCookie;
                 // Only this one delegate field is set on the new helper. The remove methods rely
                 // on that to tell which event a helper belongs to.
-                EventSinkHelper.m_BeforeDocumentSaveDelegate = NewDelegage;
+                EventSinkHelper.m_BeforeDocumentSaveDelegate = NewDelegate;
                 // The helper is stored only after Advise has succeeded, so every entry in the list
                 // holds a live cookie.
                 m_aEventSinkHelpers.Add(EventSinkHelper);
@@ -158,7 +158,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_DocumentOpened(_DEDBoardEvents_DocumentOpenedEventHandler NewDelegage)
+        public void add_DocumentOpened(_DEDBoardEvents_DocumentOpenedEventHandler NewDelegate)
         {
             // DocumentOpened handlers share the connection point with every other event, so this
             // add reuses it when it is already set.
@@ -172,7 +172,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_DocumentOpenedDelegate = NewDelegage;
+                EventSinkHelper.m_DocumentOpenedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -225,7 +225,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_LoadLibraryReady(_DEDBoardEvents_LoadLibraryReadyEventHandler NewDelegage)
+        public void add_LoadLibraryReady(_DEDBoardEvents_LoadLibraryReadyEventHandler NewDelegate)
         {
             // Each LoadLibraryReady handler gets its own cookie, even when the same delegate is
             // added more than once.
@@ -239,7 +239,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_LoadLibraryReadyDelegate = NewDelegage;
+                EventSinkHelper.m_LoadLibraryReadyDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -291,7 +291,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_NotifyCtrlReady(_DEDBoardEvents_NotifyCtrlReadyEventHandler NewDelegage)
+        public void add_NotifyCtrlReady(_DEDBoardEvents_NotifyCtrlReadyEventHandler NewDelegate)
         {
             // NotifyCtrlReady handlers follow the same lazy set-up: the first add of any event
             // runs Init.
@@ -305,7 +305,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_NotifyCtrlReadyDelegate = NewDelegage;
+                EventSinkHelper.m_NotifyCtrlReadyDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -357,7 +357,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_BeforeLibraryDropShape(_DEDBoardEvents_BeforeLibraryDropShapeEventHandler NewDelegage)
+        public void add_BeforeLibraryDropShape(_DEDBoardEvents_BeforeLibraryDropShapeEventHandler NewDelegate)
         {
             // The BeforeLibraryDropShape delegate is stored only after Advise has returned its
             // cookie.
@@ -371,7 +371,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_BeforeLibraryDropShapeDelegate = NewDelegage;
+                EventSinkHelper.m_BeforeLibraryDropShapeDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -423,7 +423,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_LibraryFolderChanged(_DEDBoardEvents_LibraryFolderChangedEventHandler NewDelegage)
+        public void add_LibraryFolderChanged(_DEDBoardEvents_LibraryFolderChangedEventHandler NewDelegate)
         {
             // A new helper and a new COM connection are made for each LibraryFolderChanged
             // handler.
@@ -437,7 +437,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_LibraryFolderChangedDelegate = NewDelegage;
+                EventSinkHelper.m_LibraryFolderChangedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -489,7 +489,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_ZoomChanged(_DEDBoardEvents_ZoomChangedEventHandler NewDelegage)
+        public void add_ZoomChanged(_DEDBoardEvents_ZoomChangedEventHandler NewDelegate)
         {
             // A ZoomChanged handler added after a full release triggers a new Init and a new
             // lookup.
@@ -503,7 +503,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_ZoomChangedDelegate = NewDelegage;
+                EventSinkHelper.m_ZoomChangedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -555,7 +555,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_PageSizeChanged(_DEDBoardEvents_PageSizeChangedEventHandler NewDelegage)
+        public void add_PageSizeChanged(_DEDBoardEvents_PageSizeChangedEventHandler NewDelegate)
         {
             // PageSizeChanged shares the single helper list with all the other events.
             Monitor.Enter(this);
@@ -568,7 +568,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_PageSizeChangedDelegate = NewDelegage;
+                EventSinkHelper.m_PageSizeChangedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -619,7 +619,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_TextChanged(_DEDBoardEvents_TextChangedEventHandler NewDelegage)
+        public void add_TextChanged(_DEDBoardEvents_TextChangedEventHandler NewDelegate)
         {
             // Each TextChanged handler added here becomes one more Advise on the shared connection
             // point.
@@ -633,7 +633,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_TextChangedDelegate = NewDelegage;
+                EventSinkHelper.m_TextChangedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -684,7 +684,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_ActiveObjModified(_DEDBoardEvents_ActiveObjModifiedEventHandler NewDelegage)
+        public void add_ActiveObjModified(_DEDBoardEvents_ActiveObjModifiedEventHandler NewDelegate)
         {
             // The ActiveObjModified delegate is kept on a helper of its own; the other delegate
             // fields of that helper stay unset.
@@ -698,7 +698,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_ActiveObjModifiedDelegate = NewDelegage;
+                EventSinkHelper.m_ActiveObjModifiedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -750,7 +750,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_ShapeDeleted(_DEDBoardEvents_ShapeDeletedEventHandler NewDelegage)
+        public void add_ShapeDeleted(_DEDBoardEvents_ShapeDeletedEventHandler NewDelegate)
         {
             // ShapeDeleted handlers follow the same order: Init if needed, Advise, save the
             // cookie, then list it.
@@ -764,7 +764,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_ShapeDeletedDelegate = NewDelegage;
+                EventSinkHelper.m_ShapeDeletedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -815,7 +815,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_ShapeExitedTextEdit(_DEDBoardEvents_ShapeExitedTextEditEventHandler NewDelegage)
+        public void add_ShapeExitedTextEdit(_DEDBoardEvents_ShapeExitedTextEditEventHandler NewDelegate)
         {
             // A new helper is made for each ShapeExitedTextEdit handler, with its own cookie.
             Monitor.Enter(this);
@@ -828,7 +828,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_ShapeExitedTextEditDelegate = NewDelegage;
+                EventSinkHelper.m_ShapeExitedTextEditDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -880,7 +880,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_ShapeAdded(_DEDBoardEvents_ShapeAddedEventHandler NewDelegage)
+        public void add_ShapeAdded(_DEDBoardEvents_ShapeAddedEventHandler NewDelegate)
         {
             // ShapeAdded handlers reuse the connection point when it is already set.
             Monitor.Enter(this);
@@ -893,7 +893,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_ShapeAddedDelegate = NewDelegage;
+                EventSinkHelper.m_ShapeAddedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -945,7 +945,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_SelectionChanged(_DEDBoardEvents_SelectionChangedEventHandler NewDelegage)
+        public void add_SelectionChanged(_DEDBoardEvents_SelectionChangedEventHandler NewDelegate)
         {
             // Each SelectionChanged handler is its own COM connection, not an entry in one
             // multicast delegate.
@@ -959,7 +959,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_SelectionChangedDelegate = NewDelegage;
+                EventSinkHelper.m_SelectionChangedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -1010,7 +1010,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_BeforePageDelete(_DEDBoardEvents_BeforePageDeleteEventHandler NewDelegage)
+        public void add_BeforePageDelete(_DEDBoardEvents_BeforePageDeleteEventHandler NewDelegate)
         {
             // The BeforePageDelete helper is listed only if Advise succeeded.
             Monitor.Enter(this);
@@ -1023,7 +1023,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_BeforePageDeleteDelegate = NewDelegage;
+                EventSinkHelper.m_BeforePageDeleteDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -1074,7 +1074,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_PageChanged(_DEDBoardEvents_PageChangedEventHandler NewDelegage)
+        public void add_PageChanged(_DEDBoardEvents_PageChangedEventHandler NewDelegate)
         {
             // PageChanged handlers share the one lock, list and connection point with every other
             // event.
@@ -1088,7 +1088,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_PageChangedDelegate = NewDelegage;
+                EventSinkHelper.m_PageChangedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -1139,7 +1139,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_PageAdded(_DEDBoardEvents_PageAddedEventHandler NewDelegage)
+        public void add_PageAdded(_DEDBoardEvents_PageAddedEventHandler NewDelegate)
         {
             // Adding a PageAdded handler when none of any event exist runs Init first.
             Monitor.Enter(this);
@@ -1152,7 +1152,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_PageAddedDelegate = NewDelegage;
+                EventSinkHelper.m_PageAddedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -1203,7 +1203,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_MouseDBClick(_DEDBoardEvents_MouseDBClickEventHandler NewDelegage)
+        public void add_MouseDBClick(_DEDBoardEvents_MouseDBClickEventHandler NewDelegate)
         {
             // Each MouseDBClick handler gets its own helper and cookie.
             Monitor.Enter(this);
@@ -1216,7 +1216,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_MouseDBClickDelegate = NewDelegage;
+                EventSinkHelper.m_MouseDBClickDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -1267,7 +1267,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_MouseRButtonUp(_DEDBoardEvents_MouseRButtonUpEventHandler NewDelegage)
+        public void add_MouseRButtonUp(_DEDBoardEvents_MouseRButtonUpEventHandler NewDelegate)
         {
             // The MouseRButtonUp delegate is set on a new helper only after its cookie is known.
             Monitor.Enter(this);
@@ -1280,7 +1280,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_MouseRButtonUpDelegate = NewDelegage;
+                EventSinkHelper.m_MouseRButtonUpDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -1331,7 +1331,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_MouseRButtonDown(_DEDBoardEvents_MouseRButtonDownEventHandler NewDelegage)
+        public void add_MouseRButtonDown(_DEDBoardEvents_MouseRButtonDownEventHandler NewDelegate)
         {
             // MouseRButtonDown handlers reuse the existing connection point, if any.
             Monitor.Enter(this);
@@ -1344,7 +1344,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_MouseRButtonDownDelegate = NewDelegage;
+                EventSinkHelper.m_MouseRButtonDownDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -1395,7 +1395,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_MouseLButtonUp(_DEDBoardEvents_MouseLButtonUpEventHandler NewDelegage)
+        public void add_MouseLButtonUp(_DEDBoardEvents_MouseLButtonUpEventHandler NewDelegate)
         {
             // Each MouseLButtonUp handler means one Advise call and one stored cookie.
             Monitor.Enter(this);
@@ -1408,7 +1408,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_MouseLButtonUpDelegate = NewDelegage;
+                EventSinkHelper.m_MouseLButtonUpDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -1459,7 +1459,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_MouseLButtonDown(_DEDBoardEvents_MouseLButtonDownEventHandler NewDelegage)
+        public void add_MouseLButtonDown(_DEDBoardEvents_MouseLButtonDownEventHandler NewDelegate)
         {
             // A MouseLButtonDown add after a full release runs Init again.
             Monitor.Enter(this);
@@ -1472,7 +1472,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_MouseLButtonDownDelegate = NewDelegage;
+                EventSinkHelper.m_MouseLButtonDownDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -1522,7 +1522,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_KeyUp(_DEDBoardEvents_KeyUpEventHandler NewDelegage)
+        public void add_KeyUp(_DEDBoardEvents_KeyUpEventHandler NewDelegate)
         {
             // The KeyUp helper enters the list only after Advise has returned.
             Monitor.Enter(this);
@@ -1535,7 +1535,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_KeyUpDelegate = NewDelegage;
+                EventSinkHelper.m_KeyUpDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -1586,7 +1586,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_KeyDown(_DEDBoardEvents_KeyDownEventHandler NewDelegage)
+        public void add_KeyDown(_DEDBoardEvents_KeyDownEventHandler NewDelegate)
         {
             // Each KeyDown handler is its own connection on the shared connection point.
             Monitor.Enter(this);
@@ -1599,7 +1599,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_KeyDownDelegate = NewDelegage;
+                EventSinkHelper.m_KeyDownDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -1649,7 +1649,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_ConnectionDeleted(_DEDBoardEvents_ConnectionDeletedEventHandler NewDelegage)
+        public void add_ConnectionDeleted(_DEDBoardEvents_ConnectionDeletedEventHandler NewDelegate)
         {
             // ConnectionDeleted handlers follow the same lazy Init and per-handler Advise.
             Monitor.Enter(this);
@@ -1662,7 +1662,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_ConnectionDeletedDelegate = NewDelegage;
+                EventSinkHelper.m_ConnectionDeletedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -1712,7 +1712,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_BeforeShapeTextEdit(_DEDBoardEvents_BeforeShapeTextEditEventHandler NewDelegage)
+        public void add_BeforeShapeTextEdit(_DEDBoardEvents_BeforeShapeTextEditEventHandler NewDelegate)
         {
             // A new helper and cookie are made for each BeforeShapeTextEdit handler.
             Monitor.Enter(this);
@@ -1725,7 +1725,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_BeforeShapeTextEditDelegate = NewDelegage;
+                EventSinkHelper.m_BeforeShapeTextEditDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -1776,7 +1776,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_BeforeShapeDelete(_DEDBoardEvents_BeforeShapeDeleteEventHandler NewDelegage)
+        public void add_BeforeShapeDelete(_DEDBoardEvents_BeforeShapeDeleteEventHandler NewDelegate)
         {
             // The BeforeShapeDelete delegate is stored after Advise, on its own helper.
             Monitor.Enter(this);
@@ -1789,7 +1789,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_BeforeShapeDeleteDelegate = NewDelegage;
+                EventSinkHelper.m_BeforeShapeDeleteDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -1840,7 +1840,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_BeforeSelectionDelete(_DEDBoardEvents_BeforeSelectionDeleteEventHandler NewDelegage)
+        public void add_BeforeSelectionDelete(_DEDBoardEvents_BeforeSelectionDeleteEventHandler NewDelegate)
         {
             // BeforeSelectionDelete handlers share the connection point with all the other events.
             Monitor.Enter(this);
@@ -1853,7 +1853,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_BeforeSelectionDeleteDelegate = NewDelegage;
+                EventSinkHelper.m_BeforeSelectionDeleteDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -1904,7 +1904,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_BeforeQuit(_DEDBoardEvents_BeforeQuitEventHandler NewDelegage)
+        public void add_BeforeQuit(_DEDBoardEvents_BeforeQuitEventHandler NewDelegate)
         {
             // Each BeforeQuit handler gets its own COM connection and cookie.
             Monitor.Enter(this);
@@ -1917,7 +1917,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_BeforeQuitDelegate = NewDelegage;
+                EventSinkHelper.m_BeforeQuitDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -1968,7 +1968,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_OnPrintPreviewExit(_DEDBoardEvents_OnPrintPreviewExitEventHandler NewDelegage)
+        public void add_OnPrintPreviewExit(_DEDBoardEvents_OnPrintPreviewExitEventHandler NewDelegate)
         {
             // An OnPrintPreviewExit add runs Init when no connection point is held.
             Monitor.Enter(this);
@@ -1981,7 +1981,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_OnPrintPreviewExitDelegate = NewDelegage;
+                EventSinkHelper.m_OnPrintPreviewExitDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -2032,7 +2032,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_BeforeDocumentPrint(_DEDBoardEvents_BeforeDocumentPrintEventHandler NewDelegage)
+        public void add_BeforeDocumentPrint(_DEDBoardEvents_BeforeDocumentPrintEventHandler NewDelegate)
         {
             // The BeforeDocumentPrint helper is listed only after a successful Advise.
             Monitor.Enter(this);
@@ -2045,7 +2045,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_BeforeDocumentPrintDelegate = NewDelegage;
+                EventSinkHelper.m_BeforeDocumentPrintDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -2096,7 +2096,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_DocumentCloseCanceled(_DEDBoardEvents_DocumentCloseCanceledEventHandler NewDelegage)
+        public void add_DocumentCloseCanceled(_DEDBoardEvents_DocumentCloseCanceledEventHandler NewDelegate)
         {
             // Each DocumentCloseCanceled handler is one more Advise on the shared point.
             Monitor.Enter(this);
@@ -2109,7 +2109,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_DocumentCloseCanceledDelegate = NewDelegage;
+                EventSinkHelper.m_DocumentCloseCanceledDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -2159,7 +2159,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_DocumentSavedAs(_DEDBoardEvents_DocumentSavedAsEventHandler NewDelegage)
+        public void add_DocumentSavedAs(_DEDBoardEvents_DocumentSavedAsEventHandler NewDelegate)
         {
             // DocumentSavedAs handlers reuse the connection point when it is already set.
             Monitor.Enter(this);
@@ -2172,7 +2172,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_DocumentSavedAsDelegate = NewDelegage;
+                EventSinkHelper.m_DocumentSavedAsDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -2222,7 +2222,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_DocumentSaved(_DEDBoardEvents_DocumentSavedEventHandler NewDelegage)
+        public void add_DocumentSaved(_DEDBoardEvents_DocumentSavedEventHandler NewDelegate)
         {
             // A new helper per DocumentSaved handler, so duplicates get separate cookies.
             Monitor.Enter(this);
@@ -2235,7 +2235,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_DocumentSavedDelegate = NewDelegage;
+                EventSinkHelper.m_DocumentSavedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -2285,7 +2285,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_DocumentClosed(_DEDBoardEvents_DocumentClosedEventHandler NewDelegage)
+        public void add_DocumentClosed(_DEDBoardEvents_DocumentClosedEventHandler NewDelegate)
         {
             // DocumentClosed handlers go through the same lazy Init and per-handler Advise.
             Monitor.Enter(this);
@@ -2298,7 +2298,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_DocumentClosedDelegate = NewDelegage;
+                EventSinkHelper.m_DocumentClosedDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
@@ -2350,7 +2350,7 @@ namespace RenleTra {
         /// <summary>
         /// Event sink advise method
         /// </summary>
-        public void add_BeforeDocumentSaveAs(_DEDBoardEvents_BeforeDocumentSaveAsEventHandler NewDelegage)
+        public void add_BeforeDocumentSaveAs(_DEDBoardEvents_BeforeDocumentSaveAsEventHandler NewDelegate)
         {
             // The BeforeDocumentSaveAs delegate is set on its own new helper after Advise.
             Monitor.Enter(this);
@@ -2363,7 +2363,7 @@ namespace RenleTra {
 
                 m_ConnectionPoint.Advise(EventSinkHelper, out nCookie);
                 EventSinkHelper.m_dwCookie = nCookie;
-                EventSinkHelper.m_BeforeDocumentSaveAsDelegate = NewDelegage;
+                EventSinkHelper.m_BeforeDocumentSaveAsDelegate = NewDelegate;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
             finally
