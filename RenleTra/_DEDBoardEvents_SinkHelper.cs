@@ -111,11 +111,11 @@ namespace RenleTra
             }
         }
 
-        public void LibraryFolderChanged(string folderPath)
+        public void LibraryFolderChanged(string libraryName)
         {
             if (m_LibraryFolderChangedDelegate != null)
             {
-                m_LibraryFolderChangedDelegate(folderPath);
+                m_LibraryFolderChangedDelegate(libraryName);
             }
         }
 
@@ -183,11 +183,11 @@ namespace RenleTra
             }
         }
 
-        public void SelectionChanged(int selection)
+        public void SelectionChanged(int shapeId)
         {
             if (m_SelectionChangedDelegate != null)
             {
-                m_SelectionChangedDelegate(selection);
+                m_SelectionChangedDelegate(shapeId);
             }
         }
 
